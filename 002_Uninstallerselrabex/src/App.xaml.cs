@@ -1,0 +1,11 @@
+namespace Uninstaller_selrabex {
+    using System.Windows;
+
+
+    /// <summary>
+    /// Interaction logic for App.xaml
+    /// </summary>
+    public partial class App : Application
+    {
+    }
+}
