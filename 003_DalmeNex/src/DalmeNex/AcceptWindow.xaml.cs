@@ -41,7 +41,7 @@ namespace DalmeNex
                 SetDate(ld);
             }
 
-            if (launcherType == LauncherType.BlackDesertOnline)
+            if (launcherType == LauncherType.BlackDesert)
             {
                 languageCombo.Visibility = Visibility.Visible;
                 SetLanguageData();

@@ -579,7 +579,7 @@ namespace DalmeNex
                 {
                     DirectoryCopy(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), @"Black Desert\UserCache"), Path.Combine(currentDirectory, @"LocalSystemInfo\documentCache"), true);
                 }
-                else if (LauncherType.ShadowArenaOnline == launcherType)
+                else if (LauncherType.ShadowArena == launcherType)
                 {
                     DirectoryCopy(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), @"Shadow Arena\UserCache"), Path.Combine(currentDirectory, @"LocalSystemInfo\documentCache"), true);
                 }
@@ -855,7 +855,7 @@ namespace DalmeNex
                 string userProfilePath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
                 string dumpFolderName = "Black Desert";
                 string dumpFolderPath = Path.Combine(userProfilePath, dumpFolderName, "Dump");
-                if (LauncherType.ShadowArenaOnline == launcherType)
+                if (LauncherType.ShadowArena == launcherType)
                 {
                     dumpFolderName = "Shadow Arena";
                     dumpFolderPath = Path.Combine(userProfilePath, dumpFolderName, "ShaDump");

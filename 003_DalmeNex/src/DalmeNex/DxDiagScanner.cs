@@ -1,0 +1,31 @@
+using System.Diagnostics;
+using System.IO;
+
+namespace DalmeNex
+{
+    class DxDiagScanner
+    {
+        public static string RunDxDiag()
+        {
+            string text = Path.GetTempFileName();
+            Process process = new Process();
+
+            process.EnableRaisingEvents = true;
+            process.StartInfo.UseShellExecute = false;
+            process.StartInfo.FileName = "dxdiag.exe";
+            process.StartInfo.CreateNoWindow = true;
+            process.StartInfo.Arguments = "/t \"" + text + "\"";
+            process.StartInfo.WorkingDirectory = Path.GetDirectoryName(text);
+
+            process.Start();
+            // Blocks until dxdiag finishes writing the text report.
+            process.WaitForExit();
+            process.Close();
+
+            string data = File.ReadAllText(text);
+            File.Delete(text);
+
+            return data;
+        }
+    }
+}
