@@ -62,6 +62,19 @@ public class ErrorReporterLanguageDataTests
     }
 
     [Fact]
+    public void EveryTableHoldsTheLauncherKeysTheReportFormReads()
+    {
+        foreach (var lang in "KR EN FR DE RU TH TR ID PT JP CH SP TW MX IT PL BR".Split(' '))
+        {
+            var products = Loaded(lang).ProductList;
+
+            Assert.True(products.ContainsKey("BDM_Launcher_Global"), lang);
+            Assert.True(products.ContainsKey("BDM_Launcher_GT"), lang);
+            Assert.True(products.ContainsKey("BDM_Launcher_KR"), lang);
+        }
+    }
+
+    [Fact]
     public void GetLanguageTypeMapsNativeNamesToCodesAndAnythingElseToEnglish()
     {
         var data = new DalmeNex.LanguageData();

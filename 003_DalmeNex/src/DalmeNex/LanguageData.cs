@@ -606,8 +606,8 @@ namespace DalmeNex
             languageList["crashDumpNotUpload"] = "อัพโหลดเสร็จสิ้น แต่ไม่สามารถอัพโหลดไฟล์บางส่วนได้\r\nกรุณากดปุ่ม 'ตกลง' แล้วส่งไฟล์ zip ที่เลือกในหน้าต่างสำรวจไฟล์ มาที่อีเมลทางการของ Black Desert Mobile พร้อมระบุชื่อตระกูลของท่าน\r\n * ที่อยู่อีเมลทางการของ Black Desert Mobile : mobile_en@mobilegame-support.example\r\n * หากติดต่อศูนย์บริการลูกค้าหลังจากส่งอีเมลแล้ว จะช่วยให้ตรวจสอบข้อมูลได้รวดเร็วยิ่งขึ้น";
         }
         /// <summary>
-        /// Besides the texts, the product keys differ here. ProductList gets "BDM_Launcher" instead
-        /// of the separate KR, Global and GT launcher keys, and it gets no "299" entry.
+        /// Besides the texts, ProductList differs here: the KR, Global and GT launcher keys share
+        /// one name, and it gets no "299" entry.
         /// </summary>
         private void SetTR()
         {
@@ -647,11 +647,13 @@ namespace DalmeNex
             languageList.Add("errorCode500", "Hata raporlama sistemine bağlanılamadı.\r\nLütfen biraz sonra tekrar deneyin, hata raporlama tekrar başarısız olursa lütfen Destek üzerinden bizimle iletişime geçin.");
             languageList.Add("crashDumpNotUpload", "Yükleme tamamlandı ancak bazı dosyalar yüklenemedi.\r\n\"Onay\" butonuna basın ve dosya gezgininden seçilen zip formatındaki dosyayı \"Google Drive\"a yükledikten sonra, dosyanın indirilebildiği URL ile birlikte Destek üzerinden bizimle iletişime geçin.");
 
-            // A lookup in ProductList by a key that is not added here throws KeyNotFoundException
-            // when the indexer is used. TryGetValue is the lookup that does not throw.
+            // The three launcher keys are the ones ErrorReport reads with the indexer, which throws
+            // KeyNotFoundException for a key that is not added here.
             ProductList.Add("201", "bdm kr");
             ProductList.Add("204", "bdm gl");
-            ProductList.Add("BDM_Launcher", "bdm launcher");
+            ProductList.Add("BDM_Launcher_KR", "bdm launcher");
+            ProductList.Add("BDM_Launcher_Global", "bdm launcher");
+            ProductList.Add("BDM_Launcher_GT", "bdm launcher");
 
         }
         /// <summary>
@@ -970,7 +972,7 @@ namespace DalmeNex
         }
         /// <summary>
         /// Reached only through the code "MX". This table has no indexer overwrites, so the texts
-        /// added here are final. ProductList uses the reduced key set with "BDM_Launcher".
+        /// added here are final. ProductList uses the reduced key set: no "299" entry.
         /// </summary>
         private void SetMX()
         {
@@ -1012,7 +1014,9 @@ namespace DalmeNex
 
             ProductList.Add("201", "bdm kr");
             ProductList.Add("204", "bdm gl");
-            ProductList.Add("BDM_Launcher", "bdm launcher");
+            ProductList.Add("BDM_Launcher_KR", "bdm launcher");
+            ProductList.Add("BDM_Launcher_Global", "bdm launcher");
+            ProductList.Add("BDM_Launcher_GT", "bdm launcher");
 
         }
         /// <summary>
@@ -1059,7 +1063,9 @@ namespace DalmeNex
 
             ProductList.Add("201", "bdm kr");
             ProductList.Add("204", "bdm gl");
-            ProductList.Add("BDM_Launcher", "bdm launcher");
+            ProductList.Add("BDM_Launcher_KR", "bdm launcher");
+            ProductList.Add("BDM_Launcher_Global", "bdm launcher");
+            ProductList.Add("BDM_Launcher_GT", "bdm launcher");
 
         }
         /// <summary>
@@ -1106,7 +1112,9 @@ namespace DalmeNex
 
             ProductList.Add("201", "bdm kr");
             ProductList.Add("204", "bdm gl");
-            ProductList.Add("BDM_Launcher", "bdm launcher");
+            ProductList.Add("BDM_Launcher_KR", "bdm launcher");
+            ProductList.Add("BDM_Launcher_Global", "bdm launcher");
+            ProductList.Add("BDM_Launcher_GT", "bdm launcher");
         }
         /// <summary>
         /// Reached only through the code "BR". It uses the reduced ProductList key set and has no
@@ -1152,7 +1160,9 @@ namespace DalmeNex
 
             ProductList.Add("201", "bdm kr");
             ProductList.Add("204", "bdm gl");
-            ProductList.Add("BDM_Launcher", "bdm launcher");
+            ProductList.Add("BDM_Launcher_KR", "bdm launcher");
+            ProductList.Add("BDM_Launcher_Global", "bdm launcher");
+            ProductList.Add("BDM_Launcher_GT", "bdm launcher");
 
         }
     }
