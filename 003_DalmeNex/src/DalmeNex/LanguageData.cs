@@ -972,7 +972,7 @@ namespace DalmeNex
         }
         /// <summary>
         /// Reached only through the code "MX". This table has no indexer overwrites, so the texts
-        /// added here are final. ProductList uses the reduced key set: no "299" entry.
+        /// added here are final. ProductList has the three launcher keys but no "299" entry.
         /// </summary>
         private void SetMX()
         {
@@ -1020,8 +1020,8 @@ namespace DalmeNex
 
         }
         /// <summary>
-        /// Reached only through the code "IT". It uses the same reduced ProductList key set and has
-        /// no overwrites.
+        /// Reached only through the code "IT". Like MX, its ProductList has no "299" entry, and it
+        /// has no overwrites.
         /// </summary>
         private void SetIT()
         {
@@ -1069,8 +1069,8 @@ namespace DalmeNex
 
         }
         /// <summary>
-        /// Reached through "PL" or "Polski". It uses the reduced ProductList key set and has no
-        /// overwrites.
+        /// Reached through "PL" or "Polski". Like MX, its ProductList has no "299" entry, and it has
+        /// no overwrites.
         /// </summary>
         private void SetPL()
         {
@@ -1117,8 +1117,8 @@ namespace DalmeNex
             ProductList.Add("BDM_Launcher_GT", "bdm launcher");
         }
         /// <summary>
-        /// Reached only through the code "BR". It uses the reduced ProductList key set and has no
-        /// overwrites.
+        /// Reached only through the code "BR". Like MX, its ProductList has no "299" entry, and it has
+        /// no overwrites.
         /// </summary>
         private void SetBR()
         {
