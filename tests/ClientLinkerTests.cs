@@ -18,9 +18,11 @@ internal static class Linker
         return folder;
     }
 
-    public static Process Start(string workFolder, string? tempFolder = null)
+    public static Process Start(string workFolder, string? tempFolder = null, string? home = null)
     {
         var start = new ProcessStartInfo("dotnet") { WorkingDirectory = workFolder };
+        if (home != null)
+            start.Environment["HOME"] = home;
         start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "ClientLinker.dll"));
         if (tempFolder != null)
         {
@@ -39,9 +41,9 @@ internal sealed class LauncherSession : IDisposable
     public readonly string WorkFolder = Linker.NewFolder();
     public readonly Process Program;
 
-    public LauncherSession()
+    public LauncherSession(string? home = null)
     {
-        Program = Linker.Start(WorkFolder);
+        Program = Linker.Start(WorkFolder, home: home);
         Assert.True(_server.WaitForConnectionAsync().Wait(Timeout), "ClientLinker did not connect");
     }
 
@@ -113,6 +115,18 @@ public class ClientLinkerPipeTests
         Assert.Equal("permissionChangeFailed|undefined", session.Read());
         session.Send("permissionManager SetFolderPermissionToUser MyProduct");
         Assert.Equal("permissionChangeFailed|MyProduct", session.Read());
+    }
+
+    [Fact]
+    public void PermissionCommandRefusesTheUsersHomeFolderWithoutCreatingIt()
+    {
+        var home = Path.Combine(Path.GetTempPath(), "linker-home-" + Guid.NewGuid().ToString("N"));
+        using var session = new LauncherSession(home);
+        Assert.Equal("connectPipe", session.Read());
+
+        session.Send($"permissionManager SetFolderPermissionToUser PID \"{home}\"");
+        Assert.Equal("permissionChangeFailed|pid", session.Read());
+        Assert.False(Directory.Exists(home));
     }
 }
 

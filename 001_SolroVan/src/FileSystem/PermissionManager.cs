@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Security.AccessControl;
 using System.Security.Principal;
 
@@ -12,6 +13,17 @@ internal class PermissionManager : ICommand
         try
         {
             Logger.LogInfo("SetFolderPermissionToUser in , pid: " + productID + ", path:" + folderPath);
+
+            // Full control for all users is never granted on a drive root, in the Windows folder or on a special folder
+            var fullPath = Path.TrimEndingDirectorySeparator(Path.GetFullPath(folderPath));
+            var windowsPath = Environment.GetFolderPath(Environment.SpecialFolder.Windows);
+            if (Path.GetDirectoryName(fullPath) == null
+                || (windowsPath != "" && (fullPath + Path.DirectorySeparatorChar).StartsWith(windowsPath + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
+                || Enum.GetValues<Environment.SpecialFolder>().Any(folder => string.Equals(fullPath,
+                    Path.TrimEndingDirectorySeparator(Environment.GetFolderPath(folder, Environment.SpecialFolderOption.DoNotVerify)), StringComparison.OrdinalIgnoreCase)))
+            {
+                throw new UnauthorizedAccessException("system folder refused: " + fullPath);
+            }
             if (System.IO.Directory.Exists(folderPath) == false) {
                 var dirInfo = System.IO.Directory.CreateDirectory(folderPath);
                 var dirSecurity = dirInfo.GetAccessControl();
