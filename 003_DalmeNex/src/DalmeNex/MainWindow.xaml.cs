@@ -460,8 +460,8 @@ namespace DalmeNex
             DeleteFile("LocalSystemInfo");
             WriteTextLog("============================================================================================================", false);
             WriteTextLog("Log Type : Create zip", false);
-            DeleteFile("LocalSystemInfo.zip");
-            DeleteFile("LocalSystemInfo_Temp.zip");
+            DeleteFile(Path.Combine(currentDirectory, "LocalSystemInfo.zip"));
+            DeleteFile(Path.Combine(currentDirectory, "LocalSystemInfo_Temp.zip"));
             DeleteFile("LocalAppCrashDump.zip");
             _uploadBar.SetText(_languageData.languageList["dataZip"]);
             ResultType resultType = CreateZipFile();
@@ -487,6 +487,12 @@ namespace DalmeNex
             catch (Exception ex)
             {
                 ;
+            }
+
+            if (e.Error != null)
+            {
+                WriteTextLog(e.Error.Message, false);
+                MainClose(e.Error.Message, false, false, "400");
             }
         }
 
@@ -1033,6 +1039,7 @@ namespace DalmeNex
                     {
                         string reportFileName = Path.Combine(new string[] { currentDirectory + "\\LocalSystemInfo.zip" });
                         string convertedFileName = Path.Combine(new string[] { currentDirectory + "\\" + _userEmail + ".zip" });
+                        DeleteFile(convertedFileName);
                         ChangeFileName(reportFileName, convertedFileName);
 
                         byte[] fileBytes = File.ReadAllBytes(convertedFileName);
@@ -1063,7 +1070,7 @@ namespace DalmeNex
                             {
                                 var httpStatusCode = (int)response.StatusCode;
                                 WriteTextLog("HttpClient Request Fail", false);
-                                MainClose("Error Code : " + httpStatusCode.ToString(), false, true, "Error Code : " + httpStatusCode.ToString());
+                                MainClose("Error Code : " + httpStatusCode.ToString(), false, true, httpStatusCode.ToString());
                                 return;
                             }
 
@@ -1201,6 +1208,10 @@ namespace DalmeNex
                             if(errorCode == "413")
                             {
                                 string userReportFileName = Path.Combine(currentDirectory, _userEmail + ".zip");
+                                if (!File.Exists(userReportFileName))
+                                {
+                                    userReportFileName = Path.Combine(currentDirectory, "LocalSystemInfo.zip");
+                                }
                                 string crashDumpFileName = Path.Combine(currentDirectory, "LocalAppCrashDump.zip");
                                 string argument = @"/select, " + "\"" + userReportFileName + "\"";
                                 Process.Start("explorer.exe", argument);
@@ -1699,23 +1710,24 @@ namespace DalmeNex
             try
             {
                 //암호화키
-                FileStream InFileStream = new FileStream(ReadFileName, FileMode.Open);
-                FileStream OutFileStream = new FileStream(WriteFileName, FileMode.Create);
-
-                string encodeKey = "KEY_HERE";
-                byte[] keyPK = new UnicodeEncoding().GetBytes(encodeKey);
-                RijndaelManaged rin = new RijndaelManaged();
-                CryptoStream cry = new CryptoStream(OutFileStream, rin.CreateEncryptor(keyPK, keyPK), CryptoStreamMode.Write);
-
-                int fileData;
-                while ((fileData = InFileStream.ReadByte()) != -1)
+                using (FileStream InFileStream = new FileStream(ReadFileName, FileMode.Open))
+                using (FileStream OutFileStream = new FileStream(WriteFileName, FileMode.Create))
                 {
-                    cry.WriteByte((byte)fileData);
-                }
+                    string encodeKey = "KEY_HERE";
+                    byte[] keyPK = new UnicodeEncoding().GetBytes(encodeKey);
+                    RijndaelManaged rin = new RijndaelManaged();
+                    CryptoStream cry = new CryptoStream(OutFileStream, rin.CreateEncryptor(keyPK, keyPK), CryptoStreamMode.Write);
 
-                cry.Close();
-                InFileStream.Close();
-                OutFileStream.Close();
+                    int fileData;
+                    while ((fileData = InFileStream.ReadByte()) != -1)
+                    {
+                        cry.WriteByte((byte)fileData);
+                    }
+
+                    cry.Close();
+                    InFileStream.Close();
+                    OutFileStream.Close();
+                }
                 if (isDelete)
                 {
                     DeleteFile(ReadFileName);
@@ -1723,7 +1735,8 @@ namespace DalmeNex
             }
             catch
             {
-
+                // No partial archive is left to be size-checked and uploaded.
+                DeleteFile(WriteFileName);
             }
         }
 
@@ -2002,6 +2015,7 @@ namespace DalmeNex
                     {
                         httpResponse = (HttpWebResponse)ex.Response;
                         sw.WriteLine(string.Format("[{0}] WebException ex.Status: {1} , ex.Response.StatusCode: {2}", DateTime.Now.ToString(), ex.Status, (int)httpResponse.StatusCode));
+                        httpResponse.Close();
                     }
                     else
                         sw.WriteLine(string.Format("[{0}] WebException ex.Status: {1}", DateTime.Now.ToString(), ex.Status));
@@ -2139,6 +2153,7 @@ namespace DalmeNex
 
                     ZipFile.CreateFromDirectory(Path.Combine(currentDirectory, "LocalSystemInfo"), Path.Combine(currentDirectory, "LocalSystemInfo_Temp.zip"));
                     Encrypt(System.IO.Path.Combine(currentDirectory, "LocalSystemInfo_Temp.zip"), System.IO.Path.Combine(currentDirectory, "LocalSystemInfo.zip"), true);
+                    Directory.CreateDirectory(Path.Combine(currentDirectory, "LocalAppCrashDump"));
                     using (StreamWriter sw = new StreamWriter(Path.Combine(new string[] { Path.Combine(currentDirectory, "LocalAppCrashDump", "ConnectFile.txt") }), true))
                     {
                         sw.Write(_userEmail + "\n");
