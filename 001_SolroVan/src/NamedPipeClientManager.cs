@@ -8,7 +8,6 @@ namespace SolroVan;
 
 public static class NamedPipeClientManager
 {
-    private const string PIPE_NAME = "clientLinker_pipe";
     private static readonly object _lock = new();
     private static NamedPipeClientStream? _client;
     private static bool _connected = false;
@@ -24,7 +23,7 @@ public static class NamedPipeClientManager
                 try
                 {
                     if (_client == null) {
-                        _client = new NamedPipeClientStream(".", PIPE_NAME, PipeDirection.InOut);
+                        _client = new NamedPipeClientStream(".", LiteralStrings.pipeName, PipeDirection.InOut);
                     }
                     Logger.LogInfo("Trying to connect to the server...");
                     _client.Connect(1000); // try connect for 1sec

@@ -18,7 +18,7 @@ internal class Program
     {
         commands = new Dictionary<string, ICommand>
         {
-            ["permissionManager"] = new PermissionManager()
+            [LiteralStrings.permissionManager] = new PermissionManager()
         };
     }
 
@@ -50,7 +50,7 @@ internal class Program
 
             // Connect to server and run commands
             NamedPipeClientManager.ConnectWithRetry();
-            NamedPipeClientManager.SendMessage("connectPipe");
+            NamedPipeClientManager.SendMessage(LiteralStrings.connectPipe);
             Logger.LogInfo("Server connected. Waiting for commands...");
             
             Program program = new();
@@ -66,19 +66,19 @@ internal class Program
                 }
                 
                 // Parse the command and its arguments from the message
-                var args2 = Regex.Matches(message, @"[\""].+?[\""]|[^ ]+")
+                var commandArgs = Regex.Matches(message, @"[\""].+?[\""]|[^ ]+")
                     .Select(m => m.Value.Trim('"'))
                     .ToArray();
                 
                 // exit
-                if (args2.Length > 0 && args2[0].Equals("exitPipeClient", StringComparison.OrdinalIgnoreCase))
+                if (commandArgs.Length > 0 && commandArgs[0].Equals(LiteralStrings.exitPipeClient, StringComparison.OrdinalIgnoreCase))
                 {
                     Logger.LogInfo("Exit command received. Terminating program");
                     program._running = false;
                     break;
                 }
 
-                program.RunCommand(args2);
+                program.RunCommand(commandArgs);
             }  
 
             // Disconnect the client

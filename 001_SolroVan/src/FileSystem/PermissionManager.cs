@@ -24,8 +24,8 @@ internal class PermissionManager : ICommand
             {
                 throw new UnauthorizedAccessException("system folder refused: " + fullPath);
             }
-            if (System.IO.Directory.Exists(folderPath) == false) {
-                var dirInfo = System.IO.Directory.CreateDirectory(folderPath);
+            if (Directory.Exists(folderPath) == false) {
+                var dirInfo = Directory.CreateDirectory(folderPath);
                 var dirSecurity = dirInfo.GetAccessControl();
 
                 // Grant permission to all target directories and all subdirectories and files
@@ -41,7 +41,7 @@ internal class PermissionManager : ICommand
                 dirInfo.SetAccessControl(dirSecurity);  
             }
             else {
-                var dirInfo = new System.IO.DirectoryInfo(folderPath);
+                var dirInfo = new DirectoryInfo(folderPath);
                 var dirSecurity = dirInfo.GetAccessControl();
 
                 // Grant permission to all target directories and all subdirectories and files
@@ -57,11 +57,11 @@ internal class PermissionManager : ICommand
                 dirInfo.SetAccessControl(dirSecurity);  
             }
 
-            NamedPipeClientManager.SendMessage("permissionChangeSuccess|" + productID + "|" + folderPath);
+            NamedPipeClientManager.SendMessage(LiteralStrings.permissionChangeSuccess + "|" + productID + "|" + folderPath);
         }
         catch(Exception ex)
         {
-            NamedPipeClientManager.SendMessage("permissionChangeFailed|" + productID);
+            NamedPipeClientManager.SendMessage(LiteralStrings.permissionChangeFailed + "|" + productID);
             Logger.LogError("SetFolderPermissionToUser Error: " + ex.Message);
         }
     }
@@ -85,7 +85,7 @@ internal class PermissionManager : ICommand
                 productID = args[2];
             }
 
-            NamedPipeClientManager.SendMessage("permissionChangeFailed|" + productID);
+            NamedPipeClientManager.SendMessage(LiteralStrings.permissionChangeFailed + "|" + productID);
             
             return;
         }
