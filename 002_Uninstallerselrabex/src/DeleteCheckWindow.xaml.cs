@@ -35,7 +35,7 @@ namespace Uninstaller_selrabex {
                 }
             } catch (Exception exception) {
                 // The " (1)" suffix marks which step failed in the shown message.
-                System.Windows.MessageBox.Show(exception.Message.ToString() + " (1)", this._messageBoxTitle);
+                System.Windows.MessageBox.Show(exception.Message + " (1)", this._messageBoxTitle);
                 _mainWindow.ClosedWindow();
             }
         }

@@ -29,7 +29,7 @@ namespace Uninstaller_selrabex {
                     this._backGroundWorker.RunWorkerAsync();
                 });
             } catch (Exception exception) {
-                MessageBox.Show(exception.Message.ToString() + " (1)");
+                MessageBox.Show(exception.Message + " (1)");
             }
         }
 
@@ -66,7 +66,7 @@ namespace Uninstaller_selrabex {
                 }
             } catch (Exception exception) {
                 string messageBoxTitle = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
-                MessageBox.Show(exception.Message.ToString() + " (3)", messageBoxTitle);
+                MessageBox.Show(exception.Message + " (3)", messageBoxTitle);
                 // Any failure, even after the folders are gone, suppresses the success message.
                 _successCheck = false;
             }
@@ -91,7 +91,7 @@ namespace Uninstaller_selrabex {
                 this._mainWindow.ClosedWindow();
             } catch (Exception exception) {
                 string messageBoxTitle = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
-                MessageBox.Show(exception.Message.ToString() + " (4)", messageBoxTitle);
+                MessageBox.Show(exception.Message + " (4)", messageBoxTitle);
                 _mainWindow.ClosedWindow();
             }
         }

@@ -31,7 +31,7 @@ namespace Uninstaller_selrabex {
             } catch (Exception exception) {
                 // The " (5)" suffix marks this step; the title stays empty if the failure came
                 // before it was set.
-                System.Windows.MessageBox.Show(exception.Message.ToString() + " (5)", this._messageBoxTitle);
+                System.Windows.MessageBox.Show(exception.Message + " (5)", this._messageBoxTitle);
                 _mainWindow.ClosedWindow();
             }
         }

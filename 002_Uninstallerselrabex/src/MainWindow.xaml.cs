@@ -39,7 +39,6 @@ namespace Uninstaller_selrabex {
                 var configFile = System.IO.Path.Combine(System.IO.Path.Combine(userProfilePath, _launcherName), "config.json");
 
                 // config.json 파일 데이터 읽기
-                JObject o = null;
                 string json = "";
                 // A missing config.json throws and closes the app through the catch.
                 using (StreamReader reader = new StreamReader(configFile)) {
@@ -48,12 +47,11 @@ namespace Uninstaller_selrabex {
 
                 // config.json 파일에서 게임 제거를 위한 정보 추출하기
                 // 각 게임의 로컬 설치위치 가져오기
-                o = JObject.Parse(json);
+                JObject config = JObject.Parse(json);
 
-                JObject localInstallPathData = null;
                 // A missing LocalInstallPath section or product entry means the game is not
                 // installed, so nothing is removed.
-                localInstallPathData = (JObject)o["LocalInstallPath"];
+                JObject localInstallPathData = (JObject)config["LocalInstallPath"];
                 if (localInstallPathData == null) {
                     this.ClosedWindow();
                     return;
@@ -66,7 +64,7 @@ namespace Uninstaller_selrabex {
                 }
                 _gameInstallPath = tmpGameInstallPath.ToString();
                 // 언어 설정
-                var tmpLanguage = o["Language"];
+                var tmpLanguage = config["Language"];
                 if (tmpLanguage == null) {
                     _language = "en-us";
                 } else {
@@ -75,21 +73,19 @@ namespace Uninstaller_selrabex {
                 // Loaded early so the running-game message can be shown in the user's language.
                 _languageData.initLanguage(_language);
 
-                // JSON을 파싱하기 위한 변수
-                JArray array = null;
                 // 게임 정보 config.json에서 가져오기
-                array = (JArray)o["GameInfoList"];
-                if (array == null) {
+                JArray gameInfoList = (JArray)config["GameInfoList"];
+                if (gameInfoList == null) {
                     this.ClosedWindow();
                     return;
                 }
-                foreach (JObject content in array) {
+                foreach (JObject content in gameInfoList) {
                     // An entry lacking ProductID or any of the three read fields throws a null
                     // reference and closes the app.
-                    if (((JObject)content).GetValue("ProductID").ToString() == _productID) {
-                        _gameName = ((JObject)content).GetValue("GameName").ToString();
-                        _executeFilePath = ((JObject)content).GetValue("ExecuteFilePath").ToString();
-                        _runningFileName = ((JObject)content).GetValue("RunningFileName").ToString();
+                    if (content.GetValue("ProductID").ToString() == _productID) {
+                        _gameName = content.GetValue("GameName").ToString();
+                        _executeFilePath = content.GetValue("ExecuteFilePath").ToString();
+                        _runningFileName = content.GetValue("RunningFileName").ToString();
                         break;
                     }
                 }
