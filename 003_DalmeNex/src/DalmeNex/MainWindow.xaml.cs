@@ -123,13 +123,12 @@ namespace DalmeNex
                     string configPath = System.IO.Path.Combine(System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), _launcherName), "config.json");
                     if (File.Exists(configPath))
                     {
-                        JObject zalmero = null;
                         string contents = "";
                         using (StreamReader sr = new StreamReader(configPath))
                         {
                             contents = sr.ReadToEnd();
                         }
-                        zalmero = JObject.Parse(contents);
+                        JObject zalmero = JObject.Parse(contents);
                         if (_isSteam)
                         {
                             _gameInstallPath = (JObject)zalmero["LocalInstallPath_Steam"];
@@ -145,7 +144,7 @@ namespace DalmeNex
             }
             catch (Exception ex)
             {
-                WriteTextLog(ex.Message.ToString() + "----LocalInstallPath configParse Error2", false);
+                WriteTextLog(ex.Message + "----LocalInstallPath configParse Error2", false);
                 currentDirectory = System.Environment.CurrentDirectory;
 
                 if (_isSteam || File.Exists(System.IO.Path.Combine(currentDirectory, "..", "steamZALMERO.ini")))
@@ -196,13 +195,12 @@ namespace DalmeNex
                     string configPath = System.IO.Path.Combine(System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), _launcherName), "config.json");
                     if (File.Exists(configPath))
                     {
-                        JObject zalmero = null;
                         string contents = "";
                         using (StreamReader sr = new StreamReader(configPath))
                         {
                             contents = sr.ReadToEnd();
                         }
-                        zalmero = JObject.Parse(contents);
+                        JObject zalmero = JObject.Parse(contents);
                         if (_isSteam)
                         {
                             _gameInstallPath = (JObject)zalmero["LocalInstallPath_Steam"];
@@ -219,7 +217,7 @@ namespace DalmeNex
                 }
                 catch (Exception ex)
                 {
-                    WriteTextLog(ex.Message.ToString() + "----LocalInstallPath configParse Error1", false);
+                    WriteTextLog(ex.Message + "----LocalInstallPath configParse Error1", false);
                 }
                 if (!_parseCheck)
                 {
@@ -270,9 +268,7 @@ namespace DalmeNex
                         contents = sr.ReadToEnd();
                     }
 
-                    JObject zalmero = null;
-
-                    zalmero = JObject.Parse(contents);
+                    JObject zalmero = JObject.Parse(contents);
                     var zalmeroAddress = (JObject)zalmero["ZalmeroAddress"];
                     var hostName = zalmeroAddress["HostName"];
                     var reportPath = zalmeroAddress["ReportPath"];
@@ -283,7 +279,7 @@ namespace DalmeNex
             }
             catch (Exception ex)
             {
-                WriteTextLog(ex.Message.ToString() + "----zalmeroAddress configParse Error", false);
+                WriteTextLog(ex.Message + "----zalmeroAddress configParse Error", false);
                 _zalmeroAddress = "https://report.example/userreport";
             }
 
@@ -303,14 +299,14 @@ namespace DalmeNex
 
                     JObject config = JObject.Parse(contents);
                     var gameList = 
-                        JArray.Parse(((JObject)config)["GameInfoList"].ToString());
+                        JArray.Parse(config["GameInfoList"].ToString());
 
                     _productIDList.Clear();
                     foreach (JToken item in gameList)
                     {
                         JObject gameListItem = (JObject)item;
-                        string pid = (string)gameListItem.GetValue("ProductID").ToString();
-                        string gameCode = (string)gameListItem.GetValue("GameCode").ToString();
+                        string pid = gameListItem.GetValue("ProductID").ToString();
+                        string gameCode = gameListItem.GetValue("GameCode").ToString();
 
                         _productIDList.Add(pid, gameCode);
                     }
@@ -318,7 +314,7 @@ namespace DalmeNex
             }
             catch (Exception ex)
             {
-                WriteTextLog(ex.Message.ToString() + "----GameInfoList configParse Error", false);
+                WriteTextLog(ex.Message + "----GameInfoList configParse Error", false);
             }
 
             InitializeComponent();
@@ -373,7 +369,7 @@ namespace DalmeNex
             }
             catch (Exception ex)
             {
-                WriteTextLog(ex.Message.ToString() + "----" + processInfo.ProcessName, false);
+                WriteTextLog(ex.Message + "----" + processInfo.ProcessName, false);
             }
         }
 
@@ -388,7 +384,7 @@ namespace DalmeNex
 
             CreateFile(System.IO.Path.Combine(currentDirectory, "LocalSystemInfo\\" + "ErrorType_" + _errorType + ".txt"));
             CreateFile(System.IO.Path.Combine(currentDirectory, "LocalSystemInfo\\" + "UserReport.txt"));
-            File.AppendAllText(System.IO.Path.Combine(currentDirectory, "LocalSystemInfo\\UserReport.txt"), _reportText.ToString() + "\r\n");
+            File.AppendAllText(System.IO.Path.Combine(currentDirectory, "LocalSystemInfo\\UserReport.txt"), _reportText + "\r\n");
             if (File.Exists(_reportFile))
             {
                 var reportFilePath = Path.GetFileName(_reportFile);
@@ -575,8 +571,6 @@ namespace DalmeNex
 
         private void FindAndCopyBlackDesertFolderPath()
         {
-            var allDirectories = new Dictionary<string, string>();
-
             try
             {
                 WriteTextLog("============================================================================================================", false);
@@ -616,7 +610,7 @@ namespace DalmeNex
             }
             catch (Exception ex)
             {
-                WriteTextLog(ex.Message.ToString(), false);
+                WriteTextLog(ex.Message, false);
             }
 
             
@@ -630,7 +624,7 @@ namespace DalmeNex
             }
             catch (Exception ex)
             {
-                WriteTextLog(ex.Message.ToString(), false);
+                WriteTextLog(ex.Message, false);
             }
 
             try
@@ -667,14 +661,12 @@ namespace DalmeNex
             }
             catch (Exception ex)
             {
-                WriteTextLog(ex.Message.ToString(), false);
+                WriteTextLog(ex.Message, false);
             }
         }
 
         private void FindAndCopyCrimsonDesertData()
         {
-            var allDirectories = new Dictionary<string, string>();
-
             try
             {
                 WriteTextLog("============================================================================================================", false);
@@ -718,7 +710,7 @@ namespace DalmeNex
             }
             catch(Exception ex)
             {
-                WriteTextLog(ex.Message.ToString(), false);
+                WriteTextLog(ex.Message, false);
             }
         }
 
@@ -838,7 +830,7 @@ namespace DalmeNex
             }
             catch (Exception ex)
             {
-                WriteTextLog(ex.Message.ToString(), false);
+                WriteTextLog(ex.Message, false);
             }
         }
 
@@ -850,7 +842,7 @@ namespace DalmeNex
             }
             catch (Exception ex)
             {
-                WriteTextLog(ex.Message.ToString(), false);
+                WriteTextLog(ex.Message, false);
             }
         }
 
@@ -898,7 +890,7 @@ namespace DalmeNex
             }
             catch (Exception ex)
             {
-                WriteTextLog(ex.Message.ToString(), false);
+                WriteTextLog(ex.Message, false);
             }
         }
 
@@ -1037,8 +1029,8 @@ namespace DalmeNex
 
                     using (var form = new MultipartFormDataContent())
                     {
-                        string reportFileName = Path.Combine(new string[] { currentDirectory + "\\LocalSystemInfo.zip" });
-                        string convertedFileName = Path.Combine(new string[] { currentDirectory + "\\" + _userEmail + ".zip" });
+                        string reportFileName = currentDirectory + "\\LocalSystemInfo.zip";
+                        string convertedFileName = currentDirectory + "\\" + _userEmail + ".zip";
                         DeleteFile(convertedFileName);
                         ChangeFileName(reportFileName, convertedFileName);
 
@@ -1059,7 +1051,7 @@ namespace DalmeNex
                         form.Add(content, "_language");
                         content = new StringContent("");
                         form.Add(content, "_userReport");
-                        content = new StringContent(_errorType.ToString());
+                        content = new StringContent(_errorType);
                         form.Add(content, "_errorReportType");
 
                         try
@@ -1088,7 +1080,7 @@ namespace DalmeNex
                         }
                         catch (HttpRequestException ex)
                         {
-                            WriteTextLog(ex.Message.ToString(), false);
+                            WriteTextLog(ex.Message, false);
                             WriteTextLog("HttpClient Request Fail", false);
                             MainClose(_languageData.languageList["dataSendError"],false, true);
                         }
@@ -1104,7 +1096,7 @@ namespace DalmeNex
                 {
                     try
                     {
-                        WriteTextLog(ex.Message.ToString(), false);
+                        WriteTextLog(ex.Message, false);
                         WriteTextLog("HttpClient Request Fail", false);
                         MainClose(_languageData.languageList["dataSendError"], false, true);
                     }
@@ -1212,7 +1204,6 @@ namespace DalmeNex
                                 {
                                     userReportFileName = Path.Combine(currentDirectory, "LocalSystemInfo.zip");
                                 }
-                                string crashDumpFileName = Path.Combine(currentDirectory, "LocalAppCrashDump.zip");
                                 string argument = @"/select, " + "\"" + userReportFileName + "\"";
                                 Process.Start("explorer.exe", argument);
                             }
@@ -1414,7 +1405,7 @@ namespace DalmeNex
                     if ("" != serviceLanguage.ToString())
                     {
                         language = serviceLanguage.ToString().Remove(0, 1);
-                        language = language.ToString().Remove(language.Length - 1, 1);
+                        language = language.Remove(language.Length - 1, 1);
 
                         if ("ES" == language)
                         {
@@ -1569,7 +1560,7 @@ namespace DalmeNex
                      if ("" != serviceLanguage.ToString())
                      {
                          _language = serviceLanguage.ToString().Remove(0, 1);
-                         _language = _language.ToString().Remove(_language.Length - 1, 1);
+                         _language = _language.Remove(_language.Length - 1, 1);
 
                          if ("ES" == _language)
                          {
@@ -2154,7 +2145,7 @@ namespace DalmeNex
                     ZipFile.CreateFromDirectory(Path.Combine(currentDirectory, "LocalSystemInfo"), Path.Combine(currentDirectory, "LocalSystemInfo_Temp.zip"));
                     Encrypt(System.IO.Path.Combine(currentDirectory, "LocalSystemInfo_Temp.zip"), System.IO.Path.Combine(currentDirectory, "LocalSystemInfo.zip"), true);
                     Directory.CreateDirectory(Path.Combine(currentDirectory, "LocalAppCrashDump"));
-                    using (StreamWriter sw = new StreamWriter(Path.Combine(new string[] { Path.Combine(currentDirectory, "LocalAppCrashDump", "ConnectFile.txt") }), true))
+                    using (StreamWriter sw = new StreamWriter(Path.Combine(currentDirectory, "LocalAppCrashDump", "ConnectFile.txt"), true))
                     {
                         sw.Write(_userEmail + "\n");
                     }
@@ -2200,7 +2191,6 @@ namespace DalmeNex
                 // 변경되어야 하는 경로
                 string directoryPath = Path.Combine(currentDirectory, Path.Combine("LocalSystemInfo", "CrashDump"));
                 DateTime curTime = DateTime.Now;
-                long directorySize = 0;
                 foreach (FileInfo file in fileInfo)
                 {
                     // COHERENT 의심이 가는 파일만 뽑는다.
@@ -2215,8 +2205,6 @@ namespace DalmeNex
                                 // 폴더 생성
                                 Directory.CreateDirectory(directoryPath);
                             }
-
-                            directorySize += file.Length;
 
                             var filePath = Path.Combine(Path.Combine(currentDirectory, Path.Combine("LocalSystemInfo", "CrashDump")), file.Name);
                             file.CopyTo(filePath, true);
