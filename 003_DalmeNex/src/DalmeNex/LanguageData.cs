@@ -108,11 +108,11 @@ namespace DalmeNex
             {
                 SetTW();
             }
-            else if ("MX".Equals(language) || "MX".Equals(language))
+            else if ("MX".Equals(language))
             {
                 SetMX();
             }
-            else if ("IT".Equals(language) || "IT".Equals(language))
+            else if ("IT".Equals(language))
             {
                 SetIT();
             }
@@ -120,7 +120,7 @@ namespace DalmeNex
             {
                 SetPL();
             }
-            else if ("BR".Equals(language) || "BR".Equals(language))
+            else if ("BR".Equals(language))
             {
                 SetBR();
             }
