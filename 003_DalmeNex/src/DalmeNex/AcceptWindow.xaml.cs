@@ -38,7 +38,7 @@ namespace DalmeNex
             {
                 language = lang;
                 ld.SetLangeuage(lang);
-                SetDate(ld);
+                SetData(ld);
             }
 
             if (launcherType == LauncherType.BlackDesert)
@@ -131,7 +131,7 @@ namespace DalmeNex
         /// Each key must exist or the indexer throws. The whole terms document is replaced with
         /// plain text.
         /// </summary>
-        private void SetDate(LanguageData ld)
+        private void SetData(LanguageData ld)
         {
             ldList = ld.languageList;
             AcceptDesc.Text = ldList["acceptRadio"];
@@ -149,7 +149,7 @@ namespace DalmeNex
             if(isOpen)
             {
                 ld.SetLangeuage(languageCombo.SelectedValue.ToString());
-                SetDate(ld);
+                SetData(ld);
                 _mainWindow.SetZalmeroLanguage(ld.GetLanguageType(languageCombo.SelectedValue.ToString()));
             }
             isOpen = true;

@@ -7,7 +7,7 @@ namespace DalmeNex
     {
         public static string MSInfo()
         {
-            string text = Path.GetTempFileName();
+            string reportFile = Path.GetTempFileName();
             Process process = new Process();
 
             process.EnableRaisingEvents = true;
@@ -16,16 +16,16 @@ namespace DalmeNex
             process.StartInfo.CreateNoWindow = true;
             // The temp file path is passed unquoted, so a temp directory containing spaces would
             // split the argument.
-            process.StartInfo.Arguments = "/report " + text;
-            process.StartInfo.WorkingDirectory = Path.GetDirectoryName(text);
+            process.StartInfo.Arguments = "/report " + reportFile;
+            process.StartInfo.WorkingDirectory = Path.GetDirectoryName(reportFile);
 
             process.Start();
             // Blocks until msinfo32 finishes writing the report, which can take a while.
             process.WaitForExit();
             process.Close();
 
-            string data = File.ReadAllText(text);
-            File.Delete(text);
+            string data = File.ReadAllText(reportFile);
+            File.Delete(reportFile);
 
             return data;
         }

@@ -87,19 +87,19 @@ namespace DalmeNex
         // 숫자에 해당하는 게임타입 (GameType_ReverseGT)
         public void setGameCodeByGameType(string gameCode)
         {
-            int temp = 0;
-            if (int.TryParse(gameCode, out temp))
+            int gameType = 0;
+            if (int.TryParse(gameCode, out gameType))
             {
-                temp = temp / 100;
-                if (temp == 1)
+                gameType = gameType / 100;
+                if (gameType == (int)GameType.BlackDesert)
                 {
                     _game = "BlackDesert";
                 }
-                else if (temp == 4)
+                else if (gameType == (int)GameType.CrimsonDesert)
                 {
                     _game = "CrimsonDesert";
                 }
-                else if (temp == 2)
+                else if (gameType == (int)GameType.BlackDesertMobile)
                 {
                     _game = "BlackDesertMobile";
                 }
@@ -174,20 +174,20 @@ namespace DalmeNex
         {
             WriteTextLog("\n===============================NewExecute==============================================", false);
             // 인자 확인용
-            string[] args2 = Environment.GetCommandLineArgs();
-            foreach (var arg in args2)
+            string[] args = Environment.GetCommandLineArgs();
+            foreach (var arg in args)
             {
                 WriteTextLog("argList: " + arg, false);
 				WriteSubTextLog("argList: " + arg, false);
             }
-            if (args2.Length >= 3)
+            if (args.Length >= 3)
             {
                 WriteTextLog("execute by launcher", false);
                 try
                 {
-                    _productID = args2[1];
-                    _launcherName = args2[2];
-                    if (args2.Length >= 4 && args2[3].Contains("steam"))
+                    _productID = args[1];
+                    _launcherName = args[2];
+                    if (args.Length >= 4 && args[3].Contains("steam"))
                     {
                         _isSteam = true;
                     }
@@ -1157,10 +1157,10 @@ namespace DalmeNex
             DeleteFile(@"LocalSystemInfo\EventLog.evtx");
             try
             {
-                EventLogSession trial = new EventLogSession();
-                trial.ExportLogAndMessages("Application", PathType.LogName, "*", @"LocalSystemInfo\EventLog.evtx");
+                EventLogSession session = new EventLogSession();
+                session.ExportLogAndMessages("Application", PathType.LogName, "*", @"LocalSystemInfo\EventLog.evtx");
 
-                trial.Dispose();
+                session.Dispose();
 
                 WriteTextLog("Success", false);
             }
@@ -1377,16 +1377,16 @@ namespace DalmeNex
                         string url = GetLauncherUrl(serviceType);
 
                         uint buffersize = 256;
-                        byte[] benchmarks = new byte[buffersize];
-                        GetPrivateProfileSectionNames(benchmarks, buffersize, Path.Combine(exePath, "service.ini"));
+                        byte[] sectionNames = new byte[buffersize];
+                        GetPrivateProfileSectionNames(sectionNames, buffersize, Path.Combine(exePath, "service.ini"));
 
-                        string[] benchlist = Encoding.Default.GetString(benchmarks).Split('\0');
-                        var array = benchlist.Where(x => !string.IsNullOrWhiteSpace(x)).ToArray();
+                        string[] sectionList = Encoding.Default.GetString(sectionNames).Split('\0');
+                        var sections = sectionList.Where(x => !string.IsNullOrWhiteSpace(x)).ToArray();
 
-                        foreach (string benchmark in array)
+                        foreach (string section in sections)
                         {
-                            AddNetWorkList(benchmark, "viewTradeMarketUrl", "", "", "443");
-                            AddNetWorkList(benchmark, "gameTradeMarketUrl", "", "", "443");
+                            AddNetWorkList(section, "viewTradeMarketUrl", "", "", "443");
+                            AddNetWorkList(section, "gameTradeMarketUrl", "", "", "443");
                         }
 
                         AddNetWorkList(temp.ToString(), "", "", url, "443");
@@ -1628,7 +1628,7 @@ namespace DalmeNex
             return url;
         }
 
-        private void AddNetWorkList(string serviceType, string urlStringBuilder, string portStringBuilder, string url = "", string port = "")
+        private void AddNetWorkList(string serviceType, string urlKey, string portKey, string url = "", string port = "")
         {
             string exePath = currentDirectory;
             CheckNetworkInfo checkNetworkInfo = new CheckNetworkInfo();
@@ -1636,7 +1636,7 @@ namespace DalmeNex
             if ("" == url)
             {
                 StringBuilder URL = new StringBuilder(255);
-                GetPrivateProfileString(serviceType, urlStringBuilder, "", URL, 255, Path.Combine(exePath, "service.ini"));
+                GetPrivateProfileString(serviceType, urlKey, "", URL, 255, Path.Combine(exePath, "service.ini"));
                 if ("" != URL.ToString())
                 {
                     checkNetworkInfo._url = URL.ToString();
@@ -1650,7 +1650,7 @@ namespace DalmeNex
             if ("" == port)
             {
                 StringBuilder PORT = new StringBuilder(255);
-                GetPrivateProfileString(serviceType, portStringBuilder, "", PORT, 255, Path.Combine(exePath, "service.ini"));
+                GetPrivateProfileString(serviceType, portKey, "", PORT, 255, Path.Combine(exePath, "service.ini"));
                 if ("" != PORT.ToString())
                 {
                     checkNetworkInfo._port = PORT.ToString();
