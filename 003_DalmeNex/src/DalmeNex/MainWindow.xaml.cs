@@ -896,7 +896,7 @@ namespace DalmeNex
 
         private Dictionary<string, string> GetRegistryKey(string keyString, string keyValue)
         {
-            Dictionary<string, string> installPathDirectoryes = new Dictionary<string, string>();
+            Dictionary<string, string> installPathDirectories = new Dictionary<string, string>();
             try
             {
                 using (RegistryKey hklm_64 = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64))
@@ -910,11 +910,10 @@ namespace DalmeNex
                             RegistryKey regType = hklm_64.OpenSubKey(Path.Combine(keyString, clsid));
                             if (regType != null)
                             {
-                                var obj = regType.GetValue(keyValue);
-                                if (obj != null)
+                                var installPath = regType.GetValue(keyValue);
+                                if (installPath != null)
                                 {
-                                    var pathName = obj.ToString();
-                                    installPathDirectoryes.Add(clsid, pathName);
+                                    installPathDirectories.Add(clsid, installPath.ToString());
                                 }
                             }
                         }
@@ -924,12 +923,12 @@ namespace DalmeNex
             }
             catch { }
 
-            return installPathDirectoryes;
+            return installPathDirectories;
         }
 
         private Dictionary<string, string> GetSteamRegistryKey(string keyString, string keyValue)
         {
-            Dictionary<string, string> installPathDirectoryes = new Dictionary<string, string>();
+            Dictionary<string, string> installPathDirectories = new Dictionary<string, string>();
             try
             {
                 using (RegistryKey hklm_64 = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64))
@@ -938,11 +937,10 @@ namespace DalmeNex
 
                     if (regList != null)
                     {
-                        var obj = regList.GetValue(keyValue);
-                        if (obj != null)
+                        var installPath = regList.GetValue(keyValue);
+                        if (installPath != null)
                         {
-                            var pathName = obj.ToString();
-                            installPathDirectoryes.Add("Steam", pathName);
+                            installPathDirectories.Add("Steam", installPath.ToString());
                         }
                     }
                 }
@@ -950,7 +948,7 @@ namespace DalmeNex
             }
             catch { }
 
-            return installPathDirectoryes;
+            return installPathDirectories;
         }
 
         private static void DirectoryCopy(string srcPath, string desPath, bool copySubDirs, bool isLogFile = false)
