@@ -1714,8 +1714,6 @@ namespace DalmeNex
                     }
 
                     cry.Close();
-                    InFileStream.Close();
-                    OutFileStream.Close();
                 }
                 if (isDelete)
                 {
